@@ -6,7 +6,7 @@ namespace IXVEVO.Displays.VcpManager
     /// <summary>
     /// This class is utilized to determine the vcp function based on the vcp command byte
     /// </summary>
-    public class BaseVcpManager
+    public partial class BaseVcpManager
     {
         #region public methods
 

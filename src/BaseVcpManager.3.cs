@@ -5,7 +5,7 @@ namespace IXVEVO.Displays.VcpManager
     /// <summary>
     /// Class for VCP manager.
     /// </summary>
-    public class BaseVcpManager
+    public partial class BaseVcpManager
     {
         /// <summary>
         /// Return hex value of sub VCP.

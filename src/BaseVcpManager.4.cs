@@ -8,7 +8,7 @@ namespace IXVEVO.Displays.VcpManager
     /// keeps no state, so the same two inputs always give the same result. The method is virtual,
     /// so a derived manager can change or extend the table and still fall back to this one.
     /// </summary>
-    public class BaseVcpManager
+    public partial class BaseVcpManager
     {
         /// <summary>
         /// Gets the SubVcpFunction enum member of a code type byte.

@@ -7,7 +7,7 @@ namespace IXVEVO.Displays.VcpManager
     /// byte and access type. The class declares no fields, so a result depends only on the argument
     /// passed in.
     /// </summary>
-    public class BaseVcpManager
+    public partial class BaseVcpManager
     {
         /// <summary>
         /// Looks up one function and returns four values: whether a sub-command byte follows, the
