@@ -104,7 +104,7 @@ namespace IXVEVO.Displays.VcpManager
                     subVcpCommandByte= 14;
                     break;
                 case SubVcpFunction.SclVirtual:
-                    subVcpCommandByte= 18;
+                    subVcpCommandByte= 16;
                     break;
                 case SubVcpFunction.SclPixel:
                     subVcpCommandByte= 15;

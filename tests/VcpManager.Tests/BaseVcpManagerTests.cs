@@ -40,6 +40,10 @@ namespace IXVEVO.Displays.VcpManager.Tests
             manager.GetHexValueOfSubVcp(SubVcpFunction.ImageMenu3Item2, out int subVcpCommandByte);
 
             Assert.Equal(770, subVcpCommandByte);
+
+            manager.GetHexValueOfSubVcp(SubVcpFunction.SclVirtual, out int virtualScaling);
+            manager.GetHexValueOfSubVcp(SubVcpFunction.SclPan, out int panScaling);
+            Assert.Equal((16, 18), (virtualScaling, panScaling));
         }
 
         [Fact]
