@@ -802,7 +802,7 @@ namespace IXVEVO.Displays.VcpManager
                             vcpFunction = VcpFunction.BrightnessSensorWhiteTarNormLight;
                             break;
                         case 0x4E:
-                            vcpFunction = VcpFunction.Do;
+                            vcpFunction = VcpFunction.BrightnessSensorWhiteTarLowLight;
                             break;
                         case 0x4F:
                             vcpFunction = VcpFunction.ManufactureControl01;

@@ -571,6 +571,7 @@ namespace IXVEVO.Displays.Enum
         BrightnessSensorBlackTarNormLight,
         BrightnessSensorBlackTarLowLight,
         BrightnessSensorWhiteTarNormLight,
+        BrightnessSensorWhiteTarLowLight,
         ManufactureControl01,
         ManufactureControl02,
         ManufactureControl03,

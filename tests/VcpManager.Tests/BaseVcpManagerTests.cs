@@ -32,6 +32,7 @@ namespace IXVEVO.Displays.VcpManager.Tests
         public void ExtendedCommandAndSubcodeGiveFunction()
         {
             Assert.Equal(VcpFunction.DisplayTechType, manager.GetVcpFunctionOfByte(0xE1, 0x00));
+            Assert.Equal(VcpFunction.BrightnessSensorWhiteTarLowLight, manager.GetVcpFunctionOfByte(0xE1, 0x4E));
         }
 
         [Fact]
