@@ -2210,7 +2210,7 @@ namespace IXVEVO.Displays.VcpManager
 
                         case 0x16:
 
-                            ret = SubVcpFunction.t_806_10_244_0_DisplayCapabilitiesRequest;
+                            ret = SubVcpFunction.t_799_10_244_0_DisplayCapabilitiesRequest;
                             break;
 
 

@@ -1448,6 +1448,7 @@ namespace IXVEVO.Displays.Enum
         t_796_10_244_0_DisplayCapabilitiesRequest,
         t_797_10_244_0_DisplayCapabilitiesRequest,
         t_798_10_244_0_DisplayCapabilitiesRequest,
+        t_799_10_244_0_DisplayCapabilitiesRequest,
         t_806_10_244_0_DisplayCapabilitiesRequest,
         t_800_10_244_0_DisplayCapabilitiesRequest,
         t_801_10_244_0_DisplayCapabilitiesRequest,

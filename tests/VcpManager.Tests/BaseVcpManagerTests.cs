@@ -53,6 +53,7 @@ namespace IXVEVO.Displays.VcpManager.Tests
             SubVcpFunction subVcpFunction = manager.GetSubVcpFunctionOfByte(0x0e, VcpFunction.t_10_224_0_AutoUniformityCorrectionPersistency);
 
             Assert.Equal(SubVcpFunction.t_3021_10_224_0_AutoUniformityCorrectionPersistency, subVcpFunction);
+            Assert.Equal(SubVcpFunction.t_799_10_244_0_DisplayCapabilitiesRequest, manager.GetSubVcpFunctionOfByte(0x16, VcpFunction.t_10_244_0_DisplayCapabilitiesRequest));
         }
 
         [Fact]
