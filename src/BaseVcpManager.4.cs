@@ -4018,7 +4018,7 @@ namespace IXVEVO.Displays.VcpManager
 
                         case 0x04:
 
-                            ret = SubVcpFunction.t_952_1_145_0_LoadNewClock;
+                            ret = SubVcpFunction.t_954_1_145_0_LoadNewClock;
                             break;
 
 

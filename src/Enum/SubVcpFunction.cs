@@ -1680,6 +1680,7 @@ namespace IXVEVO.Displays.Enum
         t_1166_1_145_0_LoadNewClock,
         t_953_1_145_0_LoadNewClock,
         t_952_1_145_0_LoadNewClock,
+        t_954_1_145_0_LoadNewClock,
         t_955_1_146_0_NumberOfDisplayLines,
         t_956_1_146_0_NumberOfDisplayLines,
         t_957_1_146_0_NumberOfDisplayLines,
