@@ -2973,18 +2973,13 @@ namespace IXVEVO.Displays.VcpManager
                     switch (subVcpCommandByte)
                     {
 
-                        // This label sets nothing, so byte 0x01 returns -1 for this command, the
-                        // same as an unlisted byte.
-                        case 0x01:
-                            break;
-
                         case 0x00:
 
                             ret = SubVcpFunction.t_1095_20_2006_0_DtmTargetMaxLuminanceRead_DtmTargetMaxLuminanceWrite;
                             break;
 
 
-                        case 0x0601:
+                        case 0x01:
 
                             ret = SubVcpFunction.t_1096_20_2006_0_DtmTargetMaxLuminanceRead_DtmTargetMaxLuminanceWrite;
                             break;

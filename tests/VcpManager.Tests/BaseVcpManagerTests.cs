@@ -55,6 +55,7 @@ namespace IXVEVO.Displays.VcpManager.Tests
             Assert.Equal(SubVcpFunction.t_3021_10_224_0_AutoUniformityCorrectionPersistency, subVcpFunction);
             Assert.Equal(SubVcpFunction.t_799_10_244_0_DisplayCapabilitiesRequest, manager.GetSubVcpFunctionOfByte(0x16, VcpFunction.t_10_244_0_DisplayCapabilitiesRequest));
             Assert.Equal(SubVcpFunction.t_954_1_145_0_LoadNewClock, manager.GetSubVcpFunctionOfByte(0x04, VcpFunction.t_1_145_0_LoadNewClock));
+            Assert.Equal(SubVcpFunction.t_1096_20_2006_0_DtmTargetMaxLuminanceRead_DtmTargetMaxLuminanceWrite, manager.GetSubVcpFunctionOfByte(0x01, VcpFunction.t_20_2006_0_DtmTargetMaxLuminanceRead_DtmTargetMaxLuminanceWrite));
         }
 
         [Fact]
