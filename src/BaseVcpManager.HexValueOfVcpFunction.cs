@@ -17,7 +17,7 @@ namespace IXVEVO.Displays.VcpManager
         /// this base version for the rest. Example: HRGBPhasePIP returns flag true, WriteOnly,
         /// command 0xE1, subcode 0x15.
         /// </summary>
-        public virtual void GetHexValueOfVcpFunction(VcpFunction vcpCommand, out bool isSubcodeArchitect, out FeatureType featureType, out byte vcpCommandByte, out byte subCodeByte)
+        public virtual void GetHexValueOfVcpFunction(VcpFunction vcpCommand, out bool hasSubCodeByte, out FeatureType featureType, out byte vcpCommandByte, out byte subCodeByte)
         {
             // Every out parameter is given a value before the switch because C# requires each one
             // to be assigned on every path. That covers the default branch and any case that sets
@@ -29,7 +29,7 @@ namespace IXVEVO.Displays.VcpManager
             // whether to send a second byte from this flag, not from subCodeByte being non-zero.
             // Subcode 0x00 is both the value left for single-byte entries and the first valid
             // subcode under 0xE0, 0xE1, 0xE2, 0xE3, 0xE8, 0xE9, 0xEB, 0xED, 0xF4, 0xF5 and 0xDC.
-            isSubcodeArchitect = false;
+            hasSubCodeByte = false;
             subCodeByte = 0x00;
             // ReadOnly is also the result for any case that never assigns featureType, and
             // SolidStateTemperatureHex is one of those. Changing this preset therefore changes
@@ -44,7 +44,7 @@ namespace IXVEVO.Displays.VcpManager
             switch (vcpCommand)
             {
                 // Single-byte entries start here and run to ManufacturerSpecificF3. For all of
-                // them isSubcodeArchitect stays false and subCodeByte stays 0x00. No two
+                // them hasSubCodeByte stays false and subCodeByte stays 0x00. No two
                 // single-byte entries share a command byte. Example: BrightnessHex returns flag
                 // false, ReadOnly, command 0x04, subcode 0x00.
                 case VcpFunction.BrightnessHex:
@@ -436,7 +436,7 @@ namespace IXVEVO.Displays.VcpManager
                 case VcpFunction.FactoryTestModeEntryExit:
                     {
                         // Command 0xDC also appears for CommonSettingForServiceVFUseB127, which
-                        // sets isSubcodeArchitect true with subcode 0x00. This entry leaves the
+                        // sets hasSubCodeByte true with subcode 0x00. This entry leaves the
                         // flag false and the subcode at its preset 0x00. The two entries differ
                         // only in the flag, so any code that ignores the flag gets identical byte
                         // pairs for both.
@@ -1016,7 +1016,7 @@ namespace IXVEVO.Displays.VcpManager
                         break;
                     }
                 // Grouped entries start here. Each one sends a command byte followed by a
-                // sub-command byte, and sets isSubcodeArchitect so the caller knows to append the
+                // sub-command byte, and sets hasSubCodeByte so the caller knows to append the
                 // second byte. Grouped command bytes never appear on a single-byte entry, except
                 // 0xDC, and no command-and-subcode pair repeats. Under 0xE0 the subcodes run from
                 // 0x00 to 0x0D with no gaps, fourteen entries, all ReadOnly. Example:
@@ -1026,7 +1026,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x00;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.BottomPinBalance8037:
@@ -1034,7 +1034,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x01;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.ReferenceMode1:
@@ -1042,7 +1042,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x02;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.ConvergenceXBSettingsMethod2:
@@ -1050,7 +1050,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x03;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.ConvergenceXBSettingsMethod3_1:
@@ -1058,7 +1058,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x04;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.ConvergenceXBSettingsMethod4_1:
@@ -1066,7 +1066,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x05;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VGAGammaTable:
@@ -1074,7 +1074,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x06;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.BaseColorTable:
@@ -1082,7 +1082,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x07;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HDMIGammaTable:
@@ -1090,7 +1090,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x08;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // AssetTagsWrite_1 takes subcode 0x09 under 0xE0, separate from the single-byte
@@ -1100,7 +1100,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x09;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.OSDDisplayPositionSetting:
@@ -1108,7 +1108,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.NWDegausOnSubCode:
@@ -1116,7 +1116,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.FactoryProductionSwitchExitSubCode:
@@ -1124,7 +1124,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB126:
@@ -1132,7 +1132,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE0;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0D;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Under 0xE1 the subcodes run from 0x00 to 0x55, eighty entries. The values 0x0A,
@@ -1145,7 +1145,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x00;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VerticalPhaseNW1:
@@ -1153,7 +1153,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x01;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HorizontalPinBalanceNW1:
@@ -1161,7 +1161,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x02;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VerticalPinBalanceNW1:
@@ -1169,7 +1169,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x03;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HorizontalBLKShiftNW:
@@ -1177,7 +1177,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x04;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VerticalBLKShiftNW:
@@ -1185,7 +1185,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x05;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HorizontalRGBPhaseNW:
@@ -1193,7 +1193,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x06;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HorizontalRGBPhaseNWTwo:
@@ -1201,7 +1201,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x07;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VerticalRGBPhaseNW:
@@ -1209,7 +1209,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x08;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VerticalRGBPhaseNWTwo:
@@ -1217,7 +1217,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x09;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Subcode 0x0A is unused under 0xE1, so this entry follows 0x09 at 0x0B.
@@ -1226,7 +1226,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VerticalRGBPinNW:
@@ -1234,7 +1234,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VerticalRGBPinNWTwo:
@@ -1242,7 +1242,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0D;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HorizontalRGBKeystone:
@@ -1250,7 +1250,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0E;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HorizontalRGBTrapezoid:
@@ -1258,7 +1258,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0F;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VerticalRGBKeystone:
@@ -1266,7 +1266,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x10;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VerticalRGBBalance:
@@ -1274,7 +1274,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x11;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HorizontalRGBSkew:
@@ -1282,7 +1282,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x12;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VerticalRGBRotation:
@@ -1290,7 +1290,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x13;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VerticalRGBBow:
@@ -1298,7 +1298,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x14;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // These are the first WriteOnly entries under 0xE1, at 0x15 and 0x16. The entries
@@ -1308,7 +1308,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x15;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VRGBPhasePIP:
@@ -1316,7 +1316,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x16;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HRGBPositionPIP:
@@ -1324,7 +1324,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x17;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VRGBPositionPIP:
@@ -1332,7 +1332,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x18;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HRGBDbTiltPIP:
@@ -1340,7 +1340,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x19;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VRGBDbTiltPIP:
@@ -1348,7 +1348,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x1A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VRGBPinAmpRPIP:
@@ -1356,7 +1356,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x1B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // 0x1C to 0x1F form a WriteOnly run under 0xE1.
@@ -1365,7 +1365,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x1C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HRGBConvergencePIP:
@@ -1373,7 +1373,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x1D;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HRGBPhase:
@@ -1381,7 +1381,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x1E;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VRGBPhase:
@@ -1389,7 +1389,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x1F;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Subcode 0x20 is unused under 0xE1, so VRGBPosition follows VRGBPhase (0x1F) at
@@ -1399,7 +1399,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x21;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // HRGBPinAmp and VRGBPinAmp take 0x22 and 0x23. Subcodes 0x24 and 0x25 are unused
@@ -1409,7 +1409,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x22;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VRGBPinAmp:
@@ -1417,7 +1417,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x23;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HRGBPinWidth:
@@ -1425,7 +1425,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x26;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VRGBPinWidth:
@@ -1433,7 +1433,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x27;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HRGBPinLen:
@@ -1441,7 +1441,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x28;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VRGBPinLen:
@@ -1449,7 +1449,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x29;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HRGBConvergence:
@@ -1457,7 +1457,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x2A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VRGBConvergence:
@@ -1465,7 +1465,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x2B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HRGBRotation:
@@ -1473,7 +1473,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x2C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VRGBRotation:
@@ -1481,7 +1481,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x2D;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HRGBConvergence8037:
@@ -1489,7 +1489,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x2E;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HRGBTilt:
@@ -1497,7 +1497,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x2F;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VRGBTilt:
@@ -1505,7 +1505,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x30;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.RedBalanceNW:
@@ -1513,7 +1513,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x31;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.GreenBalanceNW:
@@ -1521,7 +1521,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x32;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.BlueBalanceNW:
@@ -1529,7 +1529,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x33;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.PIPPositionH:
@@ -1537,7 +1537,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x34;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.PIPPositionV:
@@ -1545,7 +1545,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x35;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.BottomArcAngle:
@@ -1553,7 +1553,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x36;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Subcodes 0x37 and 0x38 are unused under 0xE1, so BottomArcEdgeBulge follows
@@ -1563,7 +1563,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x39;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.TopArcAngle8037:
@@ -1571,7 +1571,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x3A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // 0x3B, 0x3C and 0x3E are WriteOnly, while 0x3D between them is ReadOnly.
@@ -1580,7 +1580,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x3B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.TopArcMiddleBulge8037:
@@ -1588,7 +1588,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x3C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.TopArcEdgeBulge8037:
@@ -1596,7 +1596,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x3D;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.LeftArcAngle8037:
@@ -1604,7 +1604,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x3E;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.LeftArcRadius8037:
@@ -1612,7 +1612,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x3F;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.LeftArcMiddleBulge:
@@ -1620,7 +1620,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x40;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.LeftArcEdgeBulge:
@@ -1628,7 +1628,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x41;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.RightArcAngle8037:
@@ -1636,7 +1636,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x42;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.RightArcRadius8037:
@@ -1644,7 +1644,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x43;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.RightArcMiddleBulge:
@@ -1652,7 +1652,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x44;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.RightArcEdgeBulge:
@@ -1660,7 +1660,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x45;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VGAModeHSLFSetting:
@@ -1668,7 +1668,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x46;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.VGAModeVSLFSetting:
@@ -1676,7 +1676,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x47;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.ComponentModeHSLFSetting:
@@ -1684,7 +1684,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x48;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.ComponentModeVSLFSetting:
@@ -1692,7 +1692,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x49;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.ComponentModeSLFSetting:
@@ -1700,7 +1700,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x4A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HDMIModeHSLFSetting:
@@ -1708,7 +1708,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x4B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HDMIModeVSLFSetting:
@@ -1716,7 +1716,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x4C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HDMIModeSLFSetting:
@@ -1724,7 +1724,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x4D;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HDMIComponentModeHSLFSetting:
@@ -1732,7 +1732,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x4E;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HDMIComponentModeVSLFSetting:
@@ -1740,7 +1740,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x4F;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HDMIComponentModeSLFSetting:
@@ -1748,7 +1748,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x50;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HDMIEDIDWriteCmd:
@@ -1756,7 +1756,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x51;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.DisplayPortEDIDWriteCmd:
@@ -1764,7 +1764,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x52;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HDCPSwitch:
@@ -1772,7 +1772,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x53;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.HDCPReceivingBoardVerisonDaisyChainMonitors:
@@ -1780,7 +1780,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x54;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // This is the last 0xE1 entry, at 0x55, and it is WriteOnly.
@@ -1789,7 +1789,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE1;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x55;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Under 0xE2 the subcodes run from 0x00 to 0x0C with no gaps, thirteen entries.
@@ -1800,7 +1800,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x00;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB20_1:
@@ -1808,7 +1808,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x01;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB21:
@@ -1816,7 +1816,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x02;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB22:
@@ -1824,7 +1824,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x03;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB23:
@@ -1832,7 +1832,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x04;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB24:
@@ -1840,7 +1840,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x05;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB25:
@@ -1848,7 +1848,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x06;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB26:
@@ -1856,7 +1856,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x07;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB27_1:
@@ -1864,7 +1864,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x08;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // 0x09 to 0x0B are the WriteOnly part of the 0xE2 group.
@@ -1873,7 +1873,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x09;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB29:
@@ -1881,7 +1881,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x0A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB30:
@@ -1889,7 +1889,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x0B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB31:
@@ -1897,7 +1897,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE2;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Under 0xE3 the subcodes also run from 0x00 to 0x0C with no gaps, thirteen
@@ -1908,7 +1908,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x00;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.AnalogActiveReceivingModeRedAndCyan:
@@ -1916,7 +1916,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x01;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.AnalogActiveReceivingModeGreenAndMagenta:
@@ -1924,7 +1924,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x02;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB36:
@@ -1932,7 +1932,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x03;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB37:
@@ -1940,7 +1940,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x04;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB38:
@@ -1948,7 +1948,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x05;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB39:
@@ -1956,7 +1956,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x06;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB40:
@@ -1964,7 +1964,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x07;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB41:
@@ -1972,7 +1972,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x08;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // 0x09 to 0x0B are the WriteOnly part of the 0xE3 group.
@@ -1981,7 +1981,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x09;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB43:
@@ -1989,7 +1989,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x0A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB44:
@@ -1997,7 +1997,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x0B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB45:
@@ -2005,7 +2005,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE3;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Under 0xE8 the subcodes run 0x00 to 0x0B and then 0x11 to 0x18, twenty entries;
@@ -2016,7 +2016,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x00;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.ZoomInputSearch:
@@ -2024,7 +2024,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x01;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.IntelligentInputSearchAnalog3:
@@ -2032,7 +2032,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x02;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.IntelligentInputSearchDigital:
@@ -2040,7 +2040,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x03;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB48:
@@ -2048,7 +2048,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x04;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB49:
@@ -2056,7 +2056,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x05;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB50:
@@ -2064,7 +2064,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x06;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // 0x07 is the only ReadOnly entry inside the WriteOnly span of 0x01 to 0x0B under
@@ -2074,7 +2074,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x07;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB52:
@@ -2082,7 +2082,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x08;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB53:
@@ -2090,7 +2090,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x09;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB54:
@@ -2098,7 +2098,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x0A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB55:
@@ -2106,7 +2106,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x0B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Subcodes 0x0C to 0x10 are unused under 0xE8, so this entry resumes at 0x11.
@@ -2115,7 +2115,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x11;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB57:
@@ -2123,7 +2123,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x12;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB58:
@@ -2131,7 +2131,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x13;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB59:
@@ -2139,7 +2139,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x14;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.TV:
@@ -2147,7 +2147,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x15;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.Tuner_Output:
@@ -2155,7 +2155,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x16;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // CommonSettingForServiceVFUseB46 and B47 sit at 0x17 and 0x18, while B48 to B55
@@ -2166,7 +2166,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x17;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB47:
@@ -2174,7 +2174,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE8;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x18;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Under 0xE9 the subcodes run 0x00 to 0x07 and 0x09 to 0x0C, twelve entries, all
@@ -2184,7 +2184,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x00;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB100:
@@ -2192,7 +2192,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x01;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB101:
@@ -2200,7 +2200,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x02;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB103:
@@ -2208,7 +2208,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x03;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB107:
@@ -2216,7 +2216,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x04;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB108:
@@ -2224,7 +2224,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x05;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.SignalAspectRatio:
@@ -2232,7 +2232,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x06;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // This entry takes 0x07. The entry after it jumps to 0x09 because 0x08 is unused
@@ -2242,7 +2242,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x07;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB104:
@@ -2250,7 +2250,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x09;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB105:
@@ -2258,7 +2258,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB106:
@@ -2266,7 +2266,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.MTG_OSD_Menu__Factory_Mode__SerialText:
@@ -2274,7 +2274,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xE9;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // 0xEB here, and 0xED in the next case, each hold a single entry at subcode 0x00.
@@ -2285,7 +2285,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xEB;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x00;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB119:
@@ -2293,7 +2293,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xED;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x00;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Under 0xF4 the subcodes run 0x00 to 0x08, 0x0A to 0x0E and 0x11 to 0x13,
@@ -2303,7 +2303,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x00;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB109:
@@ -2311,7 +2311,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x01;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB110:
@@ -2319,7 +2319,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x02;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB111:
@@ -2327,7 +2327,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x03;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB112:
@@ -2335,7 +2335,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x04;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB113:
@@ -2343,7 +2343,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x05;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB114:
@@ -2351,7 +2351,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x06;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB115:
@@ -2359,7 +2359,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x07;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB116:
@@ -2367,7 +2367,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x08;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Subcode 0x09 is unused under 0xF4, so this entry follows 0x08 at 0x0A.
@@ -2376,7 +2376,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB118:
@@ -2384,7 +2384,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB120:
@@ -2392,7 +2392,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB121:
@@ -2400,7 +2400,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0D;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB122:
@@ -2408,7 +2408,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x0E;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Subcodes 0x0F and 0x10 are unused under 0xF4, so this entry follows 0x0E at
@@ -2418,7 +2418,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x11;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB124:
@@ -2426,7 +2426,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x12;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB125:
@@ -2434,7 +2434,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF4;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x13;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Under 0xF5 the subcodes run 0x00 to 0x06, 0x0A to 0x0F and 0x11 to 0x1E,
@@ -2447,7 +2447,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadObsolete;
                         subCodeByte = 0x00;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Subcodes 0x01 to 0x06 under 0xF5 are all WriteOnly.
@@ -2456,7 +2456,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x01;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.SmartScreenBrightness:
@@ -2464,7 +2464,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x02;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.Gamma:
@@ -2472,7 +2472,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x03;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.TableDataLockKey:
@@ -2480,7 +2480,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x04;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.MTG_OSD_Menu__Factory_Mode__SerialKey:
@@ -2488,7 +2488,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x05;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.Reset_to_Default_Shadow_Settings:
@@ -2496,7 +2496,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x06;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Subcodes 0x07 to 0x09 are unused under 0xF5. Of the next three entries, 0x0A and
@@ -2506,7 +2506,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x0A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.Arc_Geometry:
@@ -2514,7 +2514,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x0B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.LSI:
@@ -2522,7 +2522,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.WriteOnly;
                         subCodeByte = 0x0C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // From 0x0D to the end of the 0xF5 group at 0x1E, every entry is ReadWrite.
@@ -2531,7 +2531,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x0D;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.LSI_For_VGA_PIP:
@@ -2539,7 +2539,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x0E;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.LSI_1:
@@ -2547,7 +2547,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x0F;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Subcode 0x10 is unused under 0xF5, so LSI_2 follows LSI_1 (0x0F) at 0x11.
@@ -2556,7 +2556,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x11;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.MMSSystemProjectorFunctionRelatedModeChange:
@@ -2564,7 +2564,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x12;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.MMSSystemProjectorFunctionRelatedModeChangeB:
@@ -2572,7 +2572,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x13;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.MMSSystemProjectorFunctionRelatedModeChangeC:
@@ -2580,7 +2580,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x14;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.MMSSystemProjectorFunctionRelatedModeChangeD:
@@ -2588,7 +2588,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x15;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // 0x16 to 0x1E continue the ReadWrite run, and 0x1E is the highest subcode
@@ -2598,7 +2598,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x16;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB72:
@@ -2606,7 +2606,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x17;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB73:
@@ -2614,7 +2614,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x18;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB74:
@@ -2622,7 +2622,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x19;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB75:
@@ -2630,7 +2630,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x1A;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB76:
@@ -2638,7 +2638,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x1B;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB77:
@@ -2646,7 +2646,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x1C;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB78:
@@ -2654,7 +2654,7 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x1D;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB79:
@@ -2662,20 +2662,20 @@ namespace IXVEVO.Displays.VcpManager
                         vcpCommandByte = 0xF5;
                         featureType = FeatureType.ReadWrite;
                         subCodeByte = 0x1E;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 case VcpFunction.CommonSettingForServiceVFUseB127:
                     {
                         // This entry shares command 0xDC with FactoryTestModeEntryExit. Only
-                        // isSubcodeArchitect being true separates them, because subcode 0x00 is
+                        // hasSubCodeByte being true separates them, because subcode 0x00 is
                         // also the value a single-byte entry leaves behind. 0xDC is the only
                         // command byte that appears both with and without a subcode in this
                         // switch.
                         vcpCommandByte = 0xDC;
                         featureType = FeatureType.ReadOnly;
                         subCodeByte = 0x00;
-                        isSubcodeArchitect = true;
+                        hasSubCodeByte = true;
                         break;
                     }
                 // Any value without a case ends here and keeps the preset outputs: flag false,

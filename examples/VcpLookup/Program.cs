@@ -22,8 +22,8 @@ namespace IXVEVO.Displays.VcpManager.Examples
             switch (args)
             {
                 case ["function", string name] when System.Enum.TryParse(name, out VcpFunction vcpFunction):
-                    manager.GetHexValueOfVcpFunction(vcpFunction, out bool isSubcodeArchitect, out FeatureType featureType, out byte vcpCommandByte, out byte subCodeByte);
-                    Console.WriteLine($"command 0x{vcpCommandByte:X2}, sub-code 0x{subCodeByte:X2}, sub-code follows: {(isSubcodeArchitect ? "true" : "false")}, {featureType}");
+                    manager.GetHexValueOfVcpFunction(vcpFunction, out bool hasSubCodeByte, out FeatureType featureType, out byte vcpCommandByte, out byte subCodeByte);
+                    Console.WriteLine($"command 0x{vcpCommandByte:X2}, sub-code 0x{subCodeByte:X2}, sub-code follows: {(hasSubCodeByte ? "true" : "false")}, {featureType}");
                     return 0;
                 case ["byte", string command] when TryParseHex(command, out byte commandByte):
                     Console.WriteLine(manager.GetVcpFunctionOfByte(commandByte));

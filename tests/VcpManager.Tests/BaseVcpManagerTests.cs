@@ -14,9 +14,9 @@ namespace IXVEVO.Displays.VcpManager.Tests
         [Fact]
         public void FunctionGivesCommandSubcodeAndAccessType()
         {
-            manager.GetHexValueOfVcpFunction(VcpFunction.HRGBPhasePIP, out bool isSubcodeArchitect, out FeatureType featureType, out byte vcpCommandByte, out byte subCodeByte);
+            manager.GetHexValueOfVcpFunction(VcpFunction.HRGBPhasePIP, out bool hasSubCodeByte, out FeatureType featureType, out byte vcpCommandByte, out byte subCodeByte);
 
-            Assert.True(isSubcodeArchitect);
+            Assert.True(hasSubCodeByte);
             Assert.Equal(FeatureType.WriteOnly, featureType);
             Assert.Equal(0xE1, vcpCommandByte);
             Assert.Equal(0x15, subCodeByte);
@@ -61,8 +61,8 @@ namespace IXVEVO.Displays.VcpManager.Tests
         [Fact]
         public void InputWithNoEntryGivesTheNoMatchValues()
         {
-            manager.GetHexValueOfVcpFunction(VcpFunction.None, out bool isSubcodeArchitect, out FeatureType featureType, out byte vcpCommandByte, out byte subCodeByte);
-            Assert.Equal((false, FeatureType.ReadOnly, (byte)0x00, (byte)0x00), (isSubcodeArchitect, featureType, vcpCommandByte, subCodeByte));
+            manager.GetHexValueOfVcpFunction(VcpFunction.None, out bool hasSubCodeByte, out FeatureType featureType, out byte vcpCommandByte, out byte subCodeByte);
+            Assert.Equal((false, FeatureType.ReadOnly, (byte)0x00, (byte)0x00), (hasSubCodeByte, featureType, vcpCommandByte, subCodeByte));
 
             Assert.Equal(VcpFunction.None, manager.GetVcpFunctionOfByte(0xE0));
             Assert.Equal(VcpFunction.None, manager.GetVcpFunctionOfByte(0xE1, 0xFF));
@@ -98,13 +98,13 @@ namespace IXVEVO.Displays.VcpManager.Tests
             var owners = new Dictionary<(bool, byte, byte), VcpFunction>();
             foreach (VcpFunction vcpFunction in System.Enum.GetValues<VcpFunction>())
             {
-                manager.GetHexValueOfVcpFunction(vcpFunction, out bool isSubcodeArchitect, out _, out byte vcpCommandByte, out byte subCodeByte);
+                manager.GetHexValueOfVcpFunction(vcpFunction, out bool hasSubCodeByte, out _, out byte vcpCommandByte, out byte subCodeByte);
                 if (vcpCommandByte == 0x00)
                 {
                     continue;
                 }
 
-                Assert.True(owners.TryAdd((isSubcodeArchitect, vcpCommandByte, subCodeByte), vcpFunction), $"{vcpFunction} repeats the entry of {owners.GetValueOrDefault((isSubcodeArchitect, vcpCommandByte, subCodeByte))}");
+                Assert.True(owners.TryAdd((hasSubCodeByte, vcpCommandByte, subCodeByte), vcpFunction), $"{vcpFunction} repeats the entry of {owners.GetValueOrDefault((hasSubCodeByte, vcpCommandByte, subCodeByte))}");
             }
 
             Assert.NotEmpty(owners);
